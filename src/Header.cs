@@ -453,9 +453,8 @@ namespace Zentevik.Obtedex.ActiveReports.Common
                     Regex regEx = new Regex(@"[;,]");
                     string newName = regEx.Replace(fullName, string.Empty);
 
-                    // Trim only removes leading and trailing whitespace, so a missing middle part
-                    // can still leave a double space.
-                    fullName = newName.Trim();
+                    // a run of spaces left by a missing part becomes one, then the ends are trimmed.
+                    fullName = Regex.Replace(newName, " {2,}", " ").Trim();
                 }
             }
 
