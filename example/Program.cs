@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
-using System.Reflection;
 using System.Windows.Forms;
 using GrapeCity.ActiveReports.SectionReportModel;
 using Zentevik.Obtedex.ActiveReports.Common;
@@ -60,10 +59,10 @@ namespace HeaderExample
             {
                 foreach (ARControl control in section.Controls)
                 {
-                    PropertyInfo text = control.GetType().GetProperty("Text");
-                    if (control.Visible && text != null)
+                    GrapeCity.ActiveReports.SectionReportModel.Label label = control as GrapeCity.ActiveReports.SectionReportModel.Label;
+                    if (control.Visible && label != null)
                     {
-                        Console.WriteLine(control.Name + ": " + Convert.ToString(text.GetValue(control)).Replace(Environment.NewLine, " / "));
+                        Console.WriteLine(control.Name + ": " + (label.Text ?? string.Empty).Replace(Environment.NewLine, " / "));
                     }
                 }
             }

@@ -174,9 +174,7 @@ namespace Zentevik.Obtedex.ActiveReports.Common.Tests
 
         private static string Text(Header header, string name)
         {
-            ARControl control = Find<ARControl>(header, name);
-            TextBox textBox = control as TextBox;
-            return textBox != null ? textBox.Text : ((Label)control).Text;
+            return Find<Label>(header, name).Text;
         }
 
         private static Patient FullPatient()

@@ -2,7 +2,7 @@
 namespace DDCssLib
 {
     /// <summary>
-    /// A named style rule, optionally based on another rule.
+    /// A named style rule, optionally based on another rule; the stand-in applies no style.
     /// </summary>
     public class StyleSheetRule
     {
@@ -11,24 +11,6 @@ namespace DDCssLib
         /// </summary>
         public StyleSheetRule(string rule, string name, string parent = null)
         {
-            Rule = rule;
-            Name = name;
-            Parent = parent;
         }
-
-        /// <summary>
-        /// gets the style text
-        /// </summary>
-        public string Rule { get; private set; }
-
-        /// <summary>
-        /// gets the rule's name
-        /// </summary>
-        public string Name { get; private set; }
-
-        /// <summary>
-        /// gets the name of the rule this one is based on
-        /// </summary>
-        public string Parent { get; private set; }
     }
 }

@@ -7,11 +7,6 @@ namespace GrapeCity.ActiveReports.SectionReportModel
     public enum SizeModes
     {
         /// <summary>
-        /// the image keeps its size and is cut at the edges
-        /// </summary>
-        Clip,
-
-        /// <summary>
         /// the image is stretched to fill the control
         /// </summary>
         Stretch
