@@ -54,6 +54,7 @@ namespace Zentevik.Obtedex.ActiveReports.Common.Tests
         {
             Patient patient = FullPatient();
             patient.PatientAddress.Country = "jp";
+            patient.PatientAddress.State = null;
             patient.UseNHSNumber = false;
             Header header = Run(patient);
 
@@ -66,6 +67,7 @@ namespace Zentevik.Obtedex.ActiveReports.Common.Tests
             Assert.Equal("Lee, Sam MD", Text(header, "fldSleepDrName"));
             Assert.Equal("Patient ID:", Text(header, "lblPatientID"));
             Assert.Equal("9434765919", Text(header, "fldPatientID"));
+            Assert.Equal("1 Main St" + Environment.NewLine + "Boston 02101", Text(header, "fldPatientAddress"));
         }
 
         [Fact]

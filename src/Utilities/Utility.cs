@@ -11,16 +11,17 @@ namespace Encore.Utilities
     {
         /// <summary>
         /// gives the address as printed lines: Address1, Address2, then city, state and zip on one
-        /// line ("Boston, MA 02101"); an empty line is left out
+        /// line ("Boston, MA 02101", "Leeds LS6 2AB" with no state, "Boston, MA" with no zip); the
+        /// line is trimmed and an empty line is left out
         /// </summary>
         public static string[] FormatAddress(Address address)
         {
             string cityStateZip = GetSafeString(address.City);
             if (GetSafeString(address.State).Length > 0)
             {
-                cityStateZip = cityStateZip + ", " + address.State + " ";
+                cityStateZip = cityStateZip + ", " + address.State;
             }
-            cityStateZip += GetSafeString(address.ZipCode);
+            cityStateZip += " " + GetSafeString(address.ZipCode);
 
             List<string> lines = new List<string>();
             foreach (string line in new string[] { address.Address1, address.Address2, cityStateZip.Trim() })
