@@ -36,8 +36,8 @@ namespace HeaderExample
             patient.BirthDate = new DateTime(1970, 4, 2);
             patient.Age = 56;
             patient.PatientAddress = new Address { Address1 = "1 Main St", City = "Boston", State = "MA", ZipCode = "02101", Country = "US" };
-            patient.PatientPhoto = MakeImage(Color.Gray);
-            patient.Office = new Office { FacilityName = "Harbor Sleep Center", FacilityLogo = MakeImage(Color.Navy) };
+            patient.PatientPhoto = MakeImage();
+            patient.Office = new Office { FacilityName = "Harbor Sleep Center", FacilityLogo = MakeImage() };
             patient.Office.OfficeAddress = new Address { Address1 = "200 Harbor Rd", Address2 = "Suite 4", City = "Boston", State = "MA", ZipCode = "02110" };
             patient.SleepDoctor = new Physician { FirstName = "Sam", LastName = "Lee", Title = "MD", GroupPractice = "Bay Sleep Group", ContactMethods = sleepDoctorContacts };
             patient.SleepDoctor.Address = new Address { Address1 = "5 Bay St", City = "Cambridge", State = "MA", ZipCode = "02139" };
@@ -76,17 +76,13 @@ namespace HeaderExample
         }
 
         /// <summary>
-        /// draws a small image of one color and gives its PNG bytes
+        /// gives the PNG bytes of a small blank image
         /// </summary>
-        private static byte[] MakeImage(Color color)
+        private static byte[] MakeImage()
         {
             using (Bitmap bitmap = new Bitmap(8, 8))
             using (MemoryStream stream = new MemoryStream())
             {
-                using (Graphics graphics = Graphics.FromImage(bitmap))
-                {
-                    graphics.Clear(color);
-                }
                 bitmap.Save(stream, ImageFormat.Png);
                 return stream.ToArray();
             }
